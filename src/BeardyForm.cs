@@ -5,6 +5,7 @@ namespace BeardyRoller {
     public partial class BeardyForm : Form {
         public BeardyForm() {
             InitializeComponent();
+            resultBox.ContextMenu = null;
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e) {
