@@ -33,18 +33,18 @@ namespace BeardyRoller {
         private void rollDiceButton_Click(object sender, EventArgs e) {
             if (slaPicker.Checked) try {
                     resultBox.Text = SharpDice.slaRoll(Convert.ToInt32(userInputBox.Text));
-                } catch (FormatException n) {
+                } catch (Exception n) when (n is FormatException || n is OverflowException) {
                     MessageBox.Show("Please enter a number in the Modifier box. " + n.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 } else if (shadowrunPicker.Checked) try {
                     resultBox.Text = SharpDice.shadowrunRoll(Convert.ToInt32(userInputBox.Text),
                         edgeCheckBox.Checked);
-                } catch (FormatException n) {
+                } catch (Exception n) when (n is FormatException || n is OverflowException) {
                     MessageBox.Show("Please enter a number in the Dice Pool box. " + n.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 } else if (eclipsePicker.Checked) try {
                     resultBox.Text = SharpDice.eclipsePhaseRoll(Convert.ToInt32(userInputBox.Text));
-                } catch (FormatException n) {
+                } catch (Exception n) when (n is FormatException || n is OverflowException) {
                     MessageBox.Show("Please enter a number in the Target Number box. " + n.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -55,7 +55,7 @@ namespace BeardyRoller {
         }
 
         private void copyResultToolStripMenuItem_Click(object sender, EventArgs e) {
-            Clipboard.SetText(resultBox.Text);
+            if (resultBox.Text.Length > 0) Clipboard.SetText(resultBox.Text);
         }
 
         private void writeToRollstxtToolStripMenuItem_Click(object sender, EventArgs e) {

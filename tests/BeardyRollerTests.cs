@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -97,6 +98,32 @@ namespace BeardyRoller.Tests {
         }
 
         [Fact]
+        public void InputThatIsNotANumberShowsAMessageNamingTheBox() {
+            var messages = new List<string>();
+            var closer = new Timer {Interval = 50};
+            closer.Tick += (sender, e) => {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(open => open != form).ToList()) {
+                    messages.Add((string) box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(box));
+                    box.Close();
+                }
+            };
+            closer.Start();
+            try {
+                Assert.Equal("", Roll("slaPicker", "two"));
+                Assert.Equal("", Roll("shadowrunPicker", "-1"));
+                Assert.Equal("", Roll("eclipsePicker", "99999999999"));
+            } finally {
+                closer.Dispose();
+            }
+
+            Assert.Collection(messages,
+                message => Assert.StartsWith("Please enter a number in the Modifier box.", message),
+                message => Assert.StartsWith("Please enter a number in the Dice Pool box.", message),
+                message => Assert.StartsWith("Please enter a number in the Target Number box.", message));
+        }
+
+        [Fact]
         public void WriteToRollsTxtCreatesThenAppendsFromButtonAndMenu() {
             var home = Directory.GetCurrentDirectory();
             var temp = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
@@ -116,6 +143,7 @@ namespace BeardyRoller.Tests {
 
         [Fact]
         public void CopyResultPutsTheRollOnTheClipboard() {
+            ResultBoxMenu().Items["copyResultToolStripMenuItem"].PerformClick();
             Roll("slaPicker", "5", 4, 4);
             ResultBoxMenu().Items["copyResultToolStripMenuItem"].PerformClick();
 
