@@ -9,11 +9,11 @@ namespace BeardyRoller {
         private static string outputFile = "rolls.txt";
 
         private static int[] rollDice(int dieType, int numDice) {
-            var rollDice = new int[numDice];
+            var rolls = new int[numDice];
 
-            for (var i = 0; i < numDice; i++) rollDice[i] = allPowerfulRNG.Next(dieType) + 1;
+            for (var i = 0; i < numDice; i++) rolls[i] = allPowerfulRNG.Next(dieType) + 1;
 
-            return rollDice;
+            return rolls;
         }
 
         public static string slaRoll(int modifier) {
@@ -27,7 +27,7 @@ namespace BeardyRoller {
             var hits = rolls.Count(x => (x == 5) || (x == 6));
             var glitches = rolls.Count(x => x == 1);
             var edgeRerolls = rolls.Count(x => x == 6);
-            var hasGlitches = rolls.Length;
+            var diceRolled = rolls.Length;
             var outString = string.Join(", ", rolls);
 
             if (edge)
@@ -37,7 +37,7 @@ namespace BeardyRoller {
                     hits += edgeRerollResults.Count(x => (x == 5) || (x == 6));
                     glitches += edgeRerollResults.Count(x => x == 1);
                     edgeRerolls = edgeRerollResults.Count(x => x == 6);
-                    hasGlitches += edgeRerollResults.Length;
+                    diceRolled += edgeRerollResults.Length;
                     outString += string.Join(", ", edgeRerollResults);
                 }
 
@@ -46,7 +46,7 @@ namespace BeardyRoller {
             else
                 outString += ": " + hits + " hit.";
 
-            if (glitches >= (hasGlitches + 1)/2) {
+            if (glitches >= (diceRolled + 1)/2) {
                 if (hits == 0) {
                     outString += " Critical";
                 }
