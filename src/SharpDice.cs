@@ -18,8 +18,7 @@ namespace BeardyRoller {
 
         public static string slaRoll(int modifier) {
             var rolls = rollDice(10, 2);
-            var outString = rolls[0] + ", " + rolls[1] + " + " + modifier + " = " + (rolls[0] + rolls[1] + modifier);
-            return outString;
+            return rolls[0] + ", " + rolls[1] + " + " + modifier + " = " + (rolls[0] + rolls[1] + modifier);
         }
 
         public static string shadowrunRoll(int dicePool, bool edge) {
