@@ -33,19 +33,19 @@ namespace BeardyRoller {
         private void rollDiceButton_Click(object sender, EventArgs e) {
             if (slaPicker.Checked) try {
                     resultBox.Text = SharpDice.slaRoll(Convert.ToInt32(userInputBox.Text));
-                } catch (Exception n) when (n is FormatException || n is OverflowException) {
-                    MessageBox.Show("Please enter a number in the Modifier box. " + n.Message, "ERRORZ!",
+                } catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+                    MessageBox.Show("Please enter a number in the Modifier box. " + ex.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 } else if (shadowrunPicker.Checked) try {
                     resultBox.Text = SharpDice.shadowrunRoll(Convert.ToInt32(userInputBox.Text),
                         edgeCheckBox.Checked);
-                } catch (Exception n) when (n is FormatException || n is OverflowException) {
-                    MessageBox.Show("Please enter a number in the Dice Pool box. " + n.Message, "ERRORZ!",
+                } catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+                    MessageBox.Show("Please enter a number in the Dice Pool box. " + ex.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 } else if (eclipsePicker.Checked) try {
                     resultBox.Text = SharpDice.eclipsePhaseRoll(Convert.ToInt32(userInputBox.Text));
-                } catch (Exception n) when (n is FormatException || n is OverflowException) {
-                    MessageBox.Show("Please enter a number in the Target Number box. " + n.Message, "ERRORZ!",
+                } catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+                    MessageBox.Show("Please enter a number in the Target Number box. " + ex.Message, "ERRORZ!",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
         }
